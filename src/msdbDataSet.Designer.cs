@@ -110,13 +110,13 @@ namespace institute_management {
             
             private global::System.Data.DataColumn columnstudent_photo;
             
-            private tbl_studentRowChangeEventHandler ap;
+            private tbl_studentRowChangeEventHandler tbl_studentRowChangingEvent;
             
-            private tbl_studentRowChangeEventHandler aq;
+            private tbl_studentRowChangeEventHandler tbl_studentRowChangedEvent;
             
-            private tbl_studentRowChangeEventHandler ar;
+            private tbl_studentRowChangeEventHandler tbl_studentRowDeletingEvent;
             
-            private tbl_studentRowChangeEventHandler at;
+            private tbl_studentRowChangeEventHandler tbl_studentRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tbl_studentDataTable() {

@@ -54,48 +54,48 @@ namespace institute_management {
                 // lose handlers.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ap += value;
+                    this.tbl_studentRowChangingEvent += value;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ap -= value;
+                    this.tbl_studentRowChangingEvent -= value;
                 }
             }
             
             public event tbl_studentRowChangeEventHandler tbl_studentRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aq += value;
+                    this.tbl_studentRowChangedEvent += value;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aq -= value;
+                    this.tbl_studentRowChangedEvent -= value;
                 }
             }
             
             public event tbl_studentRowChangeEventHandler tbl_studentRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ar += value;
+                    this.tbl_studentRowDeletingEvent += value;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ar -= value;
+                    this.tbl_studentRowDeletingEvent -= value;
                 }
             }
             
             public event tbl_studentRowChangeEventHandler tbl_studentRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.at += value;
+                    this.tbl_studentRowDeletedEvent += value;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.at -= value;
+                    this.tbl_studentRowDeletedEvent -= value;
                 }
             }
 
@@ -285,8 +285,8 @@ namespace institute_management {
                 // The base handler runs first, then the typed event fires only if a subscriber is
                 // attached; with none, nothing extra happens.
                 base.OnRowChanged(e);
-                if ((this.aq != null)) {
-                    this.aq(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
+                if ((this.tbl_studentRowChangedEvent != null)) {
+                    this.tbl_studentRowChangedEvent(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
                 }
             }
             
@@ -295,8 +295,8 @@ namespace institute_management {
                 // Raised before the change is committed, so a subscriber that throws can stop the
                 // change.
                 base.OnRowChanging(e);
-                if ((this.ap != null)) {
-                    this.ap(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
+                if ((this.tbl_studentRowChangingEvent != null)) {
+                    this.tbl_studentRowChangingEvent(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
                 }
             }
             
@@ -305,8 +305,8 @@ namespace institute_management {
                 // After deletion the row's current values are no longer accessible; only the row
                 // reference and action are passed on.
                 base.OnRowDeleted(e);
-                if ((this.at != null)) {
-                    this.at(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
+                if ((this.tbl_studentRowDeletedEvent != null)) {
+                    this.tbl_studentRowDeletedEvent(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
                 }
             }
             
@@ -314,8 +314,8 @@ namespace institute_management {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // Fires before the row is removed, while its values can still be read.
                 base.OnRowDeleting(e);
-                if ((this.ar != null)) {
-                    this.ar(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
+                if ((this.tbl_studentRowDeletingEvent != null)) {
+                    this.tbl_studentRowDeletingEvent(this, new tbl_studentRowChangeEvent(((tbl_studentRow)(e.Row)), e.Action));
                 }
             }
             
